@@ -61,7 +61,7 @@ namespace HostPreview.AppServices.PrintCapabilities
                 stream?.Dispose();
                 streamReader?.Dispose();
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 ServiceLocator.Get<Log.ILoggerService>().Error($"Error loading print capabilities: {ex.Message}");
             }
