@@ -1,5 +1,6 @@
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using HostPreview.AppServices.Localization;
 using Xunit;
 
@@ -66,6 +67,43 @@ namespace HostPreview.AppServices.Tests
             LocalizationService.Configure(null);
 
             Assert.Equal("en-EN", UIStrings.Culture.Name);
+        }
+
+        [Fact]
+        public void LocalizesFeatureOptionAndUiTextsFromUIStrings()
+        {
+            LocalizationService.Configure("en-US");
+            var localization = ServiceLocator.Get<ILocalizationService>();
+
+            Assert.Equal("Page Media Size", localization.LocalizeFeatureName("PageMediaSize"));
+            Assert.Equal("ISO A4", localization.LocalizeOptionName("PageMediaSize", "ISOA4"));
+            Assert.Equal("Print", localization.LocalizeString("STR_PRINT_BUTTON"));
+            Assert.Equal("STR_PAGEORIENTATION_LANDSCAPE", localization.GetOptionStrId("PageOrientation", "Landscape"));
+        }
+
+        [Fact]
+        public void EmptyNamesGiveAnEmptyString()
+        {
+            var localization = ServiceLocator.Get<ILocalizationService>();
+
+            Assert.Equal(string.Empty, localization.LocalizeFeatureName(string.Empty));
+            Assert.Equal(string.Empty, localization.LocalizeOptionName(null, "ISOA4"));
+            Assert.Equal(string.Empty, localization.LocalizeOptionName("PageMediaSize", string.Empty));
+            Assert.Equal(string.Empty, localization.LocalizeString(null));
+        }
+
+        [Fact]
+        public void EveryUIStringsPropertyHasAText()
+        {
+            LocalizationService.Configure("en-US");
+
+            foreach (var property in typeof(UIStrings).GetProperties(BindingFlags.Public | BindingFlags.Static))
+            {
+                if (property.PropertyType == typeof(string))
+                {
+                    Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
+                }
+            }
         }
     }
 }

@@ -68,6 +68,11 @@ namespace HostPreview.AppServices.Localization
         {
             string optionNameId = GetOptionStrId(featureName, optionName);
             
+            if (string.IsNullOrEmpty(optionNameId))
+            {
+                return string.Empty;
+            }
+
             return UIStrings.ResourceManager.GetString(
                 optionNameId,
                 UIStrings.Culture);
