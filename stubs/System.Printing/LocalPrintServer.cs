@@ -12,7 +12,7 @@ namespace System.Printing
         /// <summary>
         /// Environment variable naming the folder that holds the queues' capabilities documents.
         /// </summary>
-        public const string QueuesDirVariable = "PRINT_QUEUES_DIR";
+        private const string QueuesDirVariable = "PRINT_QUEUES_DIR";
 
         /// <summary>
         /// Gets the print queue of the given name.
