@@ -82,14 +82,16 @@ namespace HostPreview.AppServices.Tests
         }
 
         [Fact]
-        public void EmptyNamesGiveAnEmptyString()
+        public void EmptyNamesGiveAnEmptyStringOrAnEmptyIdWithNoOptionText()
         {
             var localization = ServiceLocator.Get<ILocalizationService>();
 
             Assert.Equal(string.Empty, localization.LocalizeFeatureName(string.Empty));
-            Assert.Equal(string.Empty, localization.LocalizeOptionName(null, "ISOA4"));
-            Assert.Equal(string.Empty, localization.LocalizeOptionName("PageMediaSize", string.Empty));
             Assert.Equal(string.Empty, localization.LocalizeString(null));
+            Assert.Equal(string.Empty, localization.GetOptionStrId(null, "ISOA4"));
+            Assert.Equal(string.Empty, localization.GetOptionStrId("PageMediaSize", string.Empty));
+            Assert.Null(localization.LocalizeOptionName(null, "ISOA4"));
+            Assert.Null(localization.LocalizeOptionName("PageMediaSize", string.Empty));
         }
 
         [Fact]

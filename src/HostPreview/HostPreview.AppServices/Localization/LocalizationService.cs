@@ -68,11 +68,6 @@ namespace HostPreview.AppServices.Localization
         {
             string optionNameId = GetOptionStrId(featureName, optionName);
             
-            if (string.IsNullOrEmpty(optionNameId))
-            {
-                return string.Empty;
-            }
-
             return UIStrings.ResourceManager.GetString(
                 optionNameId,
                 UIStrings.Culture);
