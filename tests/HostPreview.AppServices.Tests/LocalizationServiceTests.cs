@@ -82,6 +82,25 @@ namespace HostPreview.AppServices.Tests
         }
 
         [Fact]
+        public void ResourceIdsDoNotDependOnTheMachineCulture()
+        {
+            LocalizationService.Configure("en-US");
+            var localization = ServiceLocator.Get<ILocalizationService>();
+            var machineCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                Assert.Equal("STR_PAGEMEDIASIZE_ISOA4", localization.GetOptionStrId("PageMediaSize", "ISOA4"));
+                Assert.Equal("ISO A4", localization.LocalizeOptionName("PageMediaSize", "ISOA4"));
+                Assert.Equal("Page Media Size", localization.LocalizeFeatureName("PageMediaSize"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = machineCulture;
+            }
+        }
+
+        [Fact]
         public void EmptyNamesGiveAnEmptyStringOrAnEmptyIdWithNoOptionText()
         {
             var localization = ServiceLocator.Get<ILocalizationService>();

@@ -91,7 +91,7 @@ namespace HostPreview.AppServices.Localization
                 return String.Empty;
             }
 
-            return String.Format(CultureInfo.InvariantCulture, "STR_{0}_{1}", featureName.ToUpper(), optionName.ToUpper());
+            return String.Format(CultureInfo.InvariantCulture, "STR_{0}_{1}", featureName.ToUpperInvariant(), optionName.ToUpperInvariant());
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace HostPreview.AppServices.Localization
                 return string.Empty;
             }
 
-            string featureNameId = string.Format(CultureInfo.InvariantCulture, "STR_{0}", featureName.ToUpper());
+            string featureNameId = string.Format(CultureInfo.InvariantCulture, "STR_{0}", featureName.ToUpperInvariant());
             return UIStrings.ResourceManager.GetString(
                 featureNameId,
                 UIStrings.Culture);
