@@ -18,10 +18,9 @@ namespace HostPreview.AppServices
             {
                 foreach (var pair in ServiceMap)
                 {
-                    if (pair.Value is IDisposable)
+                    if (pair.Value is IDisposable disposable)
                     {
-                        var ip = (IDisposable) pair.Value;
-                        ip.Dispose();
+                        disposable.Dispose();
                     }
                 }
             }

@@ -77,17 +77,14 @@ namespace HostPreview.AppServices.PrintCapabilities
             var nameAtt = FindElementAttribute(el, "name");
             if (nameAtt == null)
             {
-                string[] emptyData = { string.Empty, string.Empty };
-                return emptyData;
+                return new[] { string.Empty, string.Empty };
             }
-            string[] nameSplitted = nameAtt.Value.Split(':');
-            return nameSplitted;
+            return nameAtt.Value.Split(':');
         }
 
         private XAttribute FindElementAttribute(XElement el, string attName)
         {
-            var att = el.Attributes().FirstOrDefault(attt => attt.Name.LocalName.Equals(attName));
-            return att;
+            return el.Attributes().FirstOrDefault(att => att.Name.LocalName.Equals(attName));
         }
     }
 }
