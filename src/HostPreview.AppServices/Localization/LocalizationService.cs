@@ -23,7 +23,7 @@ namespace HostPreview.AppServices.Localization
             + Path.DirectorySeparatorChar
             + "config.properties";
         /// <summary>
-        /// Backing field for StringResources
+        /// Backing field for Strings
         /// </summary>
         private readonly UIStrings m_resourceInstance = new UIStrings();
 

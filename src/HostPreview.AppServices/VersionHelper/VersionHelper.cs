@@ -17,13 +17,13 @@ namespace HostPreview.AppServices.VersionHelper
             {
                 return VersionStatesEnum.PreviewVersionIsNewer;
             }
-            List<int> previewVersionsplitted = GetVersionsAsInt(GetPreviewVersion());
+            List<int> previewVersionSplitted = GetVersionsAsInt(GetPreviewVersion());
             List<int> driverVersionSplitted = GetVersionsAsInt(driverVersion);
-            if (CheckOfficialOrMatch(previewVersionsplitted, driverVersionSplitted))
+            if (CheckOfficialOrMatch(previewVersionSplitted, driverVersionSplitted))
             {
                 return VersionStatesEnum.VersionsMatchOrNotOfficial;
             }
-            return GetPreviewOrDriverNewer(previewVersionsplitted, driverVersionSplitted);
+            return GetPreviewOrDriverNewer(previewVersionSplitted, driverVersionSplitted);
 
         }
 
@@ -53,9 +53,9 @@ namespace HostPreview.AppServices.VersionHelper
             return versionMatch;
         }
 
-        private VersionStatesEnum GetPreviewOrDriverNewer(List<int> previewVersionsplitted, List<int> driverVersionSplitted)
+        private VersionStatesEnum GetPreviewOrDriverNewer(List<int> previewVersionSplitted, List<int> driverVersionSplitted)
         {
-            if ((previewVersionsplitted[1] > driverVersionSplitted[1]) || ((previewVersionsplitted[1] == driverVersionSplitted[1]) && (previewVersionsplitted[2] > driverVersionSplitted[2])))
+            if ((previewVersionSplitted[1] > driverVersionSplitted[1]) || ((previewVersionSplitted[1] == driverVersionSplitted[1]) && (previewVersionSplitted[2] > driverVersionSplitted[2])))
             {
                 ServiceLocator.Get<ILoggerService>().Info("Preview version is newer than driver one");
                 return VersionStatesEnum.PreviewVersionIsNewer;
